@@ -1,3 +1,5 @@
+namespace gameData
+{
 public class data : UnityEngine.MonoBehaviour
 {
     private static data _instance;
@@ -628,4 +630,6 @@ public class data : UnityEngine.MonoBehaviour
     public data()
     {
     }
+}
+
 }

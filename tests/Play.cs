@@ -1,0 +1,43 @@
+using System.Text;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+// A game started by the host on a save folder of its own; Do runs typed commands and returns what they printed.
+public sealed class Play : IDisposable
+{
+    public readonly string Folder;
+    private readonly StringBuilder printed = new StringBuilder();
+    public Host Host { get; private set; }
+
+    public Play(string folder = null)
+    {
+        Folder = folder ?? Directory.CreateTempSubdirectory("moonbase").FullName;
+        Host = new Host(Folder, new StringWriter(printed));
+    }
+
+    public string Printed => printed.ToString();
+
+    public string Do(params string[] commands)
+    {
+        printed.Clear();
+        foreach (var c in commands) Host.Command(c);
+        return printed.ToString();
+    }
+
+    // Ends this game and starts it again on the same save folder.
+    public Play Restart()
+    {
+        Host.Dispose();
+        return new Play(Folder);
+    }
+
+    // A new game already past the story, on the main screen.
+    public static Play OnGame()
+    {
+        var play = new Play();
+        play.Do("starterCtrl.starterend");
+        return play;
+    }
+
+    public void Dispose() => Host.Dispose();
+}
