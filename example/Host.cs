@@ -52,7 +52,7 @@ public sealed class Host : IDisposable
         Application.persistentDataPath = saveFolder;
         Application.QuitAsked = false;
         Load("game");
-        foreach (var s in Live()) Call(s, "OnApplicationPause", false);
+        Pause(false);
         Frame();
         Show();
     }
@@ -209,6 +209,12 @@ public sealed class Host : IDisposable
         return changed;
     }
 
+    // The phone puts the game away (true) or brings it back (false).
+    public void Pause(bool paused)
+    {
+        foreach (var s in Live()) Call(s, "OnApplicationPause", paused);
+    }
+
     public T Find<T>(string selector = null) where T : MonoBehaviour =>
         Live().OfType<T>().FirstOrDefault(s => selector == null || Label(s).EndsWith(":" + selector));
 
@@ -217,7 +223,7 @@ public sealed class Host : IDisposable
     {
         if (Ended) return;
         Ended = true;
-        foreach (var s in Live()) Call(s, "OnApplicationPause", true);
+        Pause(true);
         foreach (var s in Live()) UnityEngine.Object.Destroy(s.gameObject);
         kept = null;
     }
