@@ -16,7 +16,8 @@ public sealed class Host : IDisposable
             Each("butTxtCtrl", "b1lvl b2lvl b3lvl b4lvl b5lvl b6lvl b1 b1p b1i b2 b2p b2i b3 b3p b3i b4 b4p b4i b5 b5p b5i b6 b6p b6i b10 b10p b10i b11p b11 r1 r1p r2 r2p r3 r3p r4 r4p r5 r5p r6 r6p r10 r10p"),
             Each("offgainsTxt", "kolkocasu zisky ogeff reducetimer ofmax"),
             Each("txtCtrl", "money profit xp offtime offtimemax ressnazov resspop resspopbut resscena resstime ressbonus lvlbonus progbonus storebonus totalbonus prmulty napoveda r11nazov r11popis r11cena r11bonus kolkoeste kolkocasu")),
-        ["softreset"] = Concat(new[] { "resetCtrl", "restutCtrl", "tutTxt:restut", "addstarpm", "addstarrt", "addstarxm", "addstarot", "addstarog" },
+        ["softreset"] = Concat(new[] { "resetCtrl", "reklamaCtrl", "restutCtrl", "tutTxt:restut",
+            "addstarpm", "addstarcm", "addstarrt", "addstarxm", "addstarbp", "addstarot", "addstarbu", "addstarog" },
             Each("prgbar", "pm cm rt xm bp ot bu og au"),
             Each("txtCtrl", "multi multiprice clickmulti clickmultiprice resstimer resstimprice xpmulti xpmultiprice bpmulti bpmultiprice otmulti otmultiprice bumax bumultiprice oge ogeprice autick auprice actick acprice reset doubletimer austate purchase au xp gpm")),
         ["projects"] = Concat(new[] { "projCtrl", "projectTho", "market", "kolesoctrl" },
@@ -26,13 +27,13 @@ public sealed class Host : IDisposable
         ["roadmars"] = new[] { "roadmars", "roadmarsTxt" },
         ["endgame"] = new[] { "endgameCtrl", "endTxt" },
         ["starter"] = new[] { "starterCtrl", "starterTxt" },
-        ["options"] = new[] { "optionsCtrl", "optTxt" },
+        ["options"] = new[] { "optionsCtrl", "optTxt", "nakupCtrl" },
         ["hof"] = new[] { "hofCtrl" },
         ["pleaserate"] = new[] { "askFor" },
         ["roadeuropa"] = new string[0],
     };
 
-    public const float FrameStep = 0.02f;
+    public const float FrameStep = 0.0201f;
     private static readonly Assembly Game = typeof(gameData.data).Assembly;
     private const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
