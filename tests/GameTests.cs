@@ -42,25 +42,26 @@ public class GameTests
     }
 
     [Fact]
-    public void ResearchPaysXpRunsItsTimerAndRaisesProfit()
+    public void ResearchPaysXpRunsItsTimerRaisesProfitAndRenames()
     {
         using var play = Play.OnGame();
         play.Do("butCtrl.b1Buy");
-        data.xp = 3f;
+        data.b1rLvl = 3;
+        data.xp = 12f;
         var window = play.Do("butCtrl.ressclick 1");
         Assert.Contains("shown resswindow", window);
-        Assert.Contains("txtCtrl:ressnazov Basic selling techniques", window);
+        Assert.Contains("txtCtrl:ressnazov Ice cream stand", window);
         play.Do("butCtrl.startressearch");
         Assert.Equal(0f, data.xp);
-        Assert.Equal(10f, data.b1resstime);
-        data.xp = 10f;
+        Assert.Equal(40f, data.b1resstime);
+        data.xp = 100f;
         play.Do("butCtrl.ressclick 1", "butCtrl.startressearch");
-        Assert.Equal(10f, data.xp);
+        Assert.Equal(100f, data.xp);
 
-        play.Do("wait 5");
+        play.Do("wait 20");
         Assert.InRange(play.Host.Find<b1bar>().bar1.fillAmount, 0.4f, 0.6f);
-        Assert.Contains("txtCtrl:ressnazov Double lemonade", play.Do("wait 6"));
-        Assert.Equal(1, data.b1rLvl);
+        Assert.Contains("butTxtCtrl:b1 Ice cream stand", play.Do("wait 21"));
+        Assert.Equal(4, data.b1rLvl);
         Assert.Equal(0.25f, data.profit, 3);
 
         var bonus = play.Do("butCtrl.openbonuswindow");

@@ -11,6 +11,11 @@ public sealed class Play : IDisposable
 
     public Play(string folder = null)
     {
+        if (folder == null)
+        {
+            // A new player's process: the bought bonuses, which a new game keeps, start unset.
+            data.IAPx2 = data.IAPx3 = data.IAPx5 = data.IAPx10 = 0;
+        }
         Folder = folder ?? Directory.CreateTempSubdirectory("moonbase").FullName;
         Host = new Host(Folder, new StringWriter(printed));
     }

@@ -394,6 +394,7 @@ public class data : UnityEngine.MonoBehaviour
             --data.ressactive;
             data.ressended = 0f;
         }
+        ressTexty.pridelNazovButtonu();
         ressTexty.pridelText();
     }
 
