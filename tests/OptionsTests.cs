@@ -3,17 +3,10 @@ using UnityEngine.Purchasing;
 // Jobs 24 to 28: the options screen, the store, the backup, and every screen's tab buttons.
 public class OptionsTests
 {
-    private static Play OnOptions()
-    {
-        var play = Play.OnGame();
-        play.Do("butCtrl.b1Buy", "butCtrl.optionstab");
-        return play;
-    }
-
     [Fact]
     public void OnlyAPaidPurchaseGivesItsPermanentBonus()
     {
-        using var play = OnOptions();
+        using var play = Play.OnGame("butCtrl.b1Buy", "butCtrl.optionstab");
         play.Do("nakupCtrl.kupbonus 2");
         Assert.Equal(1, data.IAPx2);
         Assert.Equal(0.2f, data.profit, 3);
@@ -35,7 +28,7 @@ public class OptionsTests
     [Fact]
     public void HardResetStartsANewGameAndKeepsBoughtBonuses()
     {
-        using var play = OnOptions();
+        using var play = Play.OnGame("butCtrl.b1Buy", "butCtrl.optionstab");
         data.IAPx5 = 5;
         data.multilvl = 4f;
         Assert.Contains("shown areyousure", play.Do("optionsCtrl.hardresetclick"));
@@ -64,7 +57,7 @@ public class OptionsTests
     [Fact]
     public void OptionsWindowsLinksAndExit()
     {
-        using var play = OnOptions();
+        using var play = Play.OnGame("butCtrl.b1Buy", "butCtrl.optionstab");
         Assert.Contains("shown optionshlp", play.Do("optionsCtrl.openhelp"));
         Assert.Contains("hidden optionshlp", play.Do("optionsCtrl.closehelp"));
         Assert.Contains("shown gdprinfo", play.Do("optionsCtrl.gdpropen"));

@@ -36,11 +36,11 @@ public sealed class Play : IDisposable
         return new Play(Folder);
     }
 
-    // A new game already past the story, on the main screen.
-    public static Play OnGame()
+    // A new game already past the story, on the main screen, after the commands given.
+    public static Play OnGame(params string[] then)
     {
         var play = new Play();
-        play.Do("starterCtrl.starterend");
+        play.Do(then.Prepend("starterCtrl.starterend").ToArray());
         return play;
     }
 

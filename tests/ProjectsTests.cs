@@ -1,17 +1,10 @@
 // Jobs 16 to 19 on the "projects" screen: tips, market, lottery, risk.
 public class ProjectsTests
 {
-    private static Play OnProjects()
-    {
-        var play = Play.OnGame();
-        play.Do("butCtrl.projects");
-        return play;
-    }
-
     [Fact]
     public void TipsPageAndTheFifthOfChapterOneGivesItsXpOnce()
     {
-        using var play = OnProjects();
+        using var play = Play.OnGame("butCtrl.projects");
         Assert.Contains("projectTho Welcome to my 'thought' box", play.Printed);
         Assert.Contains("projectTho Plan ahead when spending xp", play.Do("projCtrl.thplus"));
         for (var i = 0; i < 24; i++) play.Do("projCtrl.thplus");
@@ -31,7 +24,7 @@ public class ProjectsTests
     [Fact]
     public void CommoditiesAreBoughtUpToTheLimitAndSoldAtTheMovedPrice()
     {
-        using var play = OnProjects();
+        using var play = Play.OnGame("butCtrl.projects");
         data.marketmoney = 1000f;
         data.kom1pri = 50;
         play.Do("market.buysellkom1");
@@ -59,7 +52,7 @@ public class ProjectsTests
     [Fact]
     public void TheLotterySpendsATicketSpinsAndPays()
     {
-        using var play = OnProjects();
+        using var play = Play.OnGame("butCtrl.projects");
         data.loterytickets = 0;
         Assert.DoesNotContain("koleso", play.Do("kolesoctrl.ukazkoleso", "kolesoctrl.playlotery"));
         Assert.Equal(0, kolesoctrl.runlotery);
@@ -85,7 +78,7 @@ public class ProjectsTests
     [Fact]
     public void RiskDoublesTheMoneyOrLosesIt()
     {
-        using var play = OnProjects();
+        using var play = Play.OnGame("butCtrl.projects");
         data.money = 10f;
         var shown = play.Do("kolesoctrl.risk");
         Assert.Contains("shown risktab", shown);

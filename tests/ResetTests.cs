@@ -1,17 +1,10 @@
 // Jobs 13 to 15 on the reset screen ("softreset").
 public class ResetTests
 {
-    private static Play OnReset()
-    {
-        var play = Play.OnGame();
-        play.Do("butCtrl.b1Buy", "butCtrl.reset");
-        return play;
-    }
-
     [Fact]
     public void EachUpgradePaysXpAndRaisesItsLevel()
     {
-        using var play = OnReset();
+        using var play = Play.OnGame("butCtrl.b1Buy", "butCtrl.reset");
         data.xp = 1000f;
         var shown = play.Do("resetCtrl.multUpgr", "resetCtrl.clickUpgr", "resetCtrl.ressUpgr", "resetCtrl.xpUpgr", "resetCtrl.bpUpgr",
             "resetCtrl.otUpgr", "resetCtrl.buUpgr", "resetCtrl.ogUpgr", "resetCtrl.auUpgr", "resetCtrl.acUpgr", "resetCtrl.clickau");
@@ -34,7 +27,7 @@ public class ResetTests
     [Fact]
     public void StarsFollowEveryUpgradeOnTheSameScreen()
     {
-        using var play = OnReset();
+        using var play = Play.OnGame("butCtrl.b1Buy", "butCtrl.reset");
         data.xp = 5000f;
         for (var i = 0; i < 9; i++) play.Do("resetCtrl.clickUpgr", "resetCtrl.ressUpgr");
         var stars = play.Do("resetCtrl.clickUpgr", "resetCtrl.ressUpgr");
@@ -46,7 +39,7 @@ public class ResetTests
     [Fact]
     public void SoftResetWaitsForItsTimerThenKeepsXpOnly()
     {
-        using var play = OnReset();
+        using var play = Play.OnGame("butCtrl.b1Buy", "butCtrl.reset");
         data.xp = 7f;
         Assert.DoesNotContain("scene", play.Do("resetCtrl.softReset"));
         Assert.Equal(1f, data.b1lvl);
@@ -62,7 +55,7 @@ public class ResetTests
     [Fact]
     public void AWatchedAdDoublesProfitForFiveMinutes()
     {
-        using var play = OnReset();
+        using var play = Play.OnGame("butCtrl.b1Buy", "butCtrl.reset");
         play.Do("wait 0.1");
         Assert.True(play.Host.Find<resetCtrl>().showAdvert.activeSelf);
         UnityEngine.Advertisements.Advertisement.WatchedToTheEnd = false;

@@ -1,17 +1,10 @@
 // Jobs 20 to 23 on the "road" screens: events, goals, points of interest, Mars expeditions.
 public class RoadTests
 {
-    private static Play OnRoad()
-    {
-        var play = Play.OnGame();
-        play.Do("butCtrl.road");
-        return play;
-    }
-
     [Fact]
     public void AnEventOpensOnlyWhenItsTimerRanOutAndItsAnswerCounts()
     {
-        using var play = OnRoad();
+        using var play = Play.OnGame("butCtrl.road");
         Assert.Contains("txtCtrl:eventready Event ready in: ", play.Printed);
         Assert.DoesNotContain("scene", play.Do("roadsofar.openevent"));
         var question = play.Do("wait 302", "roadsofar.openevent");
@@ -33,7 +26,7 @@ public class RoadTests
     [Fact]
     public void AReachedGoalIsClaimedAndAMissingOneExplained()
     {
-        using var play = OnRoad();
+        using var play = Play.OnGame("butCtrl.road");
         Assert.Contains("txtCtrl:nextGPM Next upgrade: $100", play.Printed);
         Assert.Contains("shown achitxt", play.Do("roadsofar.openachi"));
         Assert.Equal(0, data.goals);
