@@ -64,7 +64,7 @@ public sealed class Host : IDisposable
     private static string[] Concat(params string[][] parts) => parts.SelectMany(p => p).ToArray();
 
     private IEnumerable<MonoBehaviour> Live() =>
-        (kept != null ? new[] { kept } : new MonoBehaviour[0]).Concat(scripts).Where(s => (bool)s && (bool)s.gameObject).ToList();
+        (kept != null ? new[] { kept } : new MonoBehaviour[0]).Concat(scripts).Where(s => (bool)s).ToList();
 
     private static string Label(MonoBehaviour s)
     {

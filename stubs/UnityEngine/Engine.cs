@@ -109,7 +109,7 @@ namespace UnityEngine
 
         public static void SetString(string key, string value)
         {
-            Set(key, "s\t" + value.Replace("\n", " "));
+            Set(key, "s\t" + value);
         }
     }
 }
