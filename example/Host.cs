@@ -42,7 +42,6 @@ public sealed class Host : IDisposable
     private readonly HashSet<MonoBehaviour> started = new HashSet<MonoBehaviour>();
     private readonly Dictionary<object, string> shownBefore = new Dictionary<object, string>();
     private readonly TextWriter output;
-    private MonoBehaviour kept;
     public string Scene { get; private set; }
     public bool Ended { get; private set; }
 
@@ -63,8 +62,7 @@ public sealed class Host : IDisposable
 
     private static string[] Concat(params string[][] parts) => parts.SelectMany(p => p).ToArray();
 
-    private IEnumerable<MonoBehaviour> Live() =>
-        (kept != null ? new[] { kept } : new MonoBehaviour[0]).Concat(scripts).Where(s => (bool)s).ToList();
+    private IEnumerable<MonoBehaviour> Live() => scripts.Where(s => (bool)s).ToList();
 
     private static string Label(MonoBehaviour s)
     {
@@ -83,8 +81,10 @@ public sealed class Host : IDisposable
 
     private void Load(string name)
     {
-        foreach (var s in scripts) UnityEngine.Object.Destroy(s.gameObject);
-        scripts.Clear();
+        // What asked to outlive the load (data) stays; the rest of the scene goes.
+        foreach (var s in scripts.Where(s => !UnityEngine.Object.Kept.Contains(s.gameObject)))
+            UnityEngine.Object.Destroy(s.gameObject);
+        scripts.RemoveAll(s => !(bool)s);
         placeholders.Clear();
         shownBefore.Clear();
         Scene = name;
@@ -94,7 +94,7 @@ public sealed class Host : IDisposable
             output.WriteLine("no scene " + name);
             entries = new string[0];
         }
-        if (name == "game" && kept == null)
+        if (name == "game" && !scripts.Any())
             entries = new[] { "data" }.Concat(entries).ToArray();
         foreach (var entry in entries)
         {
@@ -106,7 +106,7 @@ public sealed class Host : IDisposable
             var script = (MonoBehaviour)go.AddComponent(type);
             if (parts.Length > 1) Selector(type).SetValue(script, parts[1]);
             Fill(script);
-            if (script is gameData.data) kept = script; else scripts.Add(script);
+            scripts.Add(script);
             Call(script, "Awake");
         }
     }
@@ -226,6 +226,5 @@ public sealed class Host : IDisposable
         Ended = true;
         Pause(true);
         foreach (var s in Live()) UnityEngine.Object.Destroy(s.gameObject);
-        kept = null;
     }
 }
