@@ -64,12 +64,6 @@ public sealed class Host : IDisposable
 
     private IEnumerable<MonoBehaviour> Live() => scripts.Where(s => (bool)s).ToList();
 
-    private static string Label(MonoBehaviour s)
-    {
-        var selector = Selector(s.GetType());
-        return selector == null ? s.GetType().Name : s.GetType().Name + ":" + selector.GetValue(s);
-    }
-
     private static FieldInfo Selector(Type t) => t.GetFields(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly).FirstOrDefault(f => f.FieldType == typeof(string));
 
     private static void Call(object target, string method, params object[] args)
@@ -100,7 +94,7 @@ public sealed class Host : IDisposable
         {
             var parts = entry.Split(':');
             var type = Game.GetType(parts[0]) ?? Game.GetType("gameData." + parts[0]);
-            var go = new GameObject(entry);
+            var go = new GameObject(entry); // named "Class[:selector]", as the host prints it
             go.AddComponent<Text>();
             go.AddComponent<Image>();
             var script = (MonoBehaviour)go.AddComponent(type);
@@ -167,7 +161,7 @@ public sealed class Host : IDisposable
         var args = words.Skip(1).Select(w => int.TryParse(w, out var n) ? (object)n : null).ToArray();
         var method = script?.GetType().GetMethods().FirstOrDefault(m => m.Name == names[1] && m.GetParameters().Length == args.Length
             && !m.IsStatic && m.DeclaringType != typeof(object) && args.All(a => a != null));
-        if (script == null) output.WriteLine("no script " + words[0].Split('.')[0] + " in scene " + Scene);
+        if (script == null) output.WriteLine("no script " + names[0] + " in scene " + Scene);
         else if (method == null) output.WriteLine("no button " + line.Trim() + " on " + names[0]);
         else
         {
@@ -184,9 +178,9 @@ public sealed class Host : IDisposable
         foreach (var s in Live())
         {
             var text = s.GetComponent<Text>().text ?? "";
-            if (Changed(s, text) && text != "") output.WriteLine(Label(s) + " " + text.Replace("\n", " "));
+            if (Changed(s, text) && text != "") output.WriteLine(s.name + " " + text.Replace("\n", " "));
             var sprite = s.GetComponent<Image>().sprite;
-            if (Changed(s.GetComponent<Image>(), sprite?.name ?? "") && sprite != null) output.WriteLine(Label(s) + " sprite " + sprite.name);
+            if (Changed(s.GetComponent<Image>(), sprite?.name ?? "") && sprite != null) output.WriteLine(s.name + " sprite " + sprite.name);
         }
         foreach (var p in placeholders)
         {
@@ -217,7 +211,7 @@ public sealed class Host : IDisposable
     }
 
     public T Find<T>(string selector = null) where T : MonoBehaviour =>
-        Live().OfType<T>().FirstOrDefault(s => selector == null || Label(s).EndsWith(":" + selector));
+        Live().OfType<T>().FirstOrDefault(s => selector == null || s.name.EndsWith(":" + selector));
 
     // The game ends: it is paused first, as a phone does, and all its objects go.
     public void Dispose()
