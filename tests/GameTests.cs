@@ -68,6 +68,10 @@ public class GameTests
         Assert.Contains("shown bonuswindow", bonus);
         Assert.Contains("hidden resswindow", bonus);
         Assert.Contains("hidden bonuswindow", play.Do("butCtrl.closebonuswindow"));
+
+        // The tap research's window names the next research once one ends.
+        data.xp = 3f;
+        Assert.Contains("txtCtrl:ressnazov Research referral contests", play.Do("butCtrl.ressclick 10", "butCtrl.startressearch", "wait 11"));
     }
 
     [Fact]

@@ -389,6 +389,7 @@ public class data : UnityEngine.MonoBehaviour
         if ((double)data.ressended == 10.0)
         {
             ++data.b10rLvl;
+            ++data.clickRlvl;
             data.clickerRessMod *= 1.25f;
             data.prepocitajzisk();
             --data.ressactive;
