@@ -146,6 +146,9 @@ public class GameTests
             Assert.Contains("shown " + dot, dots);
         data.money = 50f;
         Assert.Contains("hidden roadrd", play.Do("wait 0.5"));
+        data.goals = 62;
+        data.money = 2e33f;
+        Assert.Contains("shown roadrd", play.Do("wait 0.5"));
     }
 
     [Fact]

@@ -728,7 +728,7 @@ public class menuctrl : MonoBehaviour {
         }
         else if (data.goals == 62)
         {
-            if (data.money > 5e33f)
+            if (data.money > 1e33f)
             {
                 roadrd.SetActive(true);
             }
@@ -739,7 +739,7 @@ public class menuctrl : MonoBehaviour {
         }
         else if (data.goals == 63)
         {
-            if (data.money > 10e33f)
+            if (data.money > 5e33f)
             {
                 roadrd.SetActive(true);
             }
@@ -750,7 +750,7 @@ public class menuctrl : MonoBehaviour {
         }
         else if (data.goals == 64)
         {
-            if (data.money > 50e33f)
+            if (data.money > 10e33f)
             {
                 roadrd.SetActive(true);
             }
@@ -761,7 +761,7 @@ public class menuctrl : MonoBehaviour {
         }
         else if (data.goals == 65)
         {
-            if (data.money > 100e33f)
+            if (data.money > 50e33f)
             {
                 roadrd.SetActive(true);
             }
