@@ -116,6 +116,9 @@ public class GameTests
         var timer = data.timeuntilreset;
         play.Do("butCtrl.openOfflineGains", "butCtrl.reducetimer");
         Assert.Equal(timer - 10f, data.timeuntilreset, 0);
+
+        data.offtime = 3600f;
+        Assert.Contains("txtCtrl:offtime 1.0h", play.Do("wait 0.1"));
     }
 
     [Fact]

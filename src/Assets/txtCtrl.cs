@@ -104,6 +104,7 @@ public class txtCtrl : MonoBehaviour {
 				txt.text = data.offtime.ToString ("F1")+ "s";
 			else if (data.offtime < 3600)
 				txt.text = (data.offtime / 60).ToString ("F1") + "m";
+			else txt.text = (data.offtime / 3600).ToString ("F1") + "h";
 		}
 
 		if (coSom == "offtimemax") {
