@@ -92,6 +92,10 @@ public class GameTests
         Assert.Contains("endTxt Now we are really committed", play.Do("endgameCtrl.clicknext"));
         Assert.Contains("shown continueTheGame", play.Do("endgameCtrl.clicknext"));
         Assert.Contains("scene game", play.Do("endgameCtrl.continuethegame"));
+
+        data.spaceportLvl = 34;
+        data.money = 3e26f;
+        Assert.Contains("shown continueTheGame", play.Do("butCtrl.purchaseSpaceport", "endgameCtrl.clicknext", "endgameCtrl.clicknext"));
     }
 
     [Fact]

@@ -88,7 +88,9 @@ public class endgameCtrl : MonoBehaviour {
         }
         if (data.spaceportLvl == 35 && pokecka == 3)
         {
+            continueTheGame.SetActive(true);
             next.SetActive(false);
+            skip.SetActive(false);
         }
         if (data.spaceportLvl == 38 && pokecka == 4)
         {
