@@ -22,6 +22,14 @@ public class ResetTests
         Assert.Contains("shown vysk", play.Do("resetCtrl.multUpgr"));
         Assert.Equal(2f, data.multilvl);
         Assert.Contains("hidden vysk", play.Do("resetCtrl.vyskakovacClose"));
+
+        // A faster research timer shortens the research already running too.
+        play.Do("resetCtrl.backnoreset");
+        (data.b1rLvl, data.xp) = (3, 1000f);
+        play.Do("butCtrl.ressclick 1", "butCtrl.startressearch", "butCtrl.reset", "resetCtrl.ressUpgr");
+        Assert.InRange(data.b1resstime, 38f, 40f * 0.96f);
+        play.Do("resetCtrl.backnoreset", "wait 38.8");
+        Assert.Equal(4, data.b1rLvl);
     }
 
     [Fact]

@@ -138,6 +138,14 @@ public class resetCtrl : MonoBehaviour
             {
                 data.xp = data.xp - ((data.resmultlvl) * 4);
                 data.resmultlvl = data.resmultlvl + 1;
+                if (data.resmultlvl < 11f)
+                {
+                    data.resmult = 1 - ((data.resmultlvl - 1) * 0.02f);
+                }
+                else
+                {
+                    data.resmult = 1 - ((data.resmultlvl - 1) * 0.04f);
+                }
 
                 if (data.b1resstime > ((data.b1rLvl + 1) * 10 * data.resmult))
                 {
@@ -166,14 +174,6 @@ public class resetCtrl : MonoBehaviour
                 if (data.b10resstime > ((data.b10rLvl + 1) * 10 * data.resmult))
                 {
                     data.b10resstime = ((data.b10rLvl + 1) * 10 * data.resmult);
-                }
-                if (data.resmultlvl < 11f)
-                {
-                    data.resmult = 1 - ((data.resmultlvl - 1) * 0.02f);
-                }
-                else
-                {
-                    data.resmult = 1 - ((data.resmultlvl - 1) * 0.04f);
                 }
 
             }
