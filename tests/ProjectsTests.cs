@@ -19,6 +19,11 @@ public class ProjectsTests
         Assert.Contains("projectTho Welcome", play.Do("projCtrl.chapter0"));
         Assert.Contains("Have a free 10XP", play.Do("projCtrl.chapter1"));
         Assert.Equal(5, data.thought);
+
+        // Re-reading chapter one, ten tips forward stops before its end.
+        (data.thoughtchapter, data.maxthoughtchapter, data.thought) = (1, 2, 964);
+        play.Do("projCtrl.thminus");
+        Assert.False(play.Host.Find<projCtrl>().plussx10.activeSelf);
     }
 
     [Fact]

@@ -52,7 +52,7 @@ public class projCtrl : MonoBehaviour {
 				}
 			}
 			if (data.maxthoughtchapter == 2) {
-				if (data.thought > 969) {
+				if (data.thought > 962) {
 					plussx10.SetActive (false);
 				} else {
 					plussx10.SetActive (true);
