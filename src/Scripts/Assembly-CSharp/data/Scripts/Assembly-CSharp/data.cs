@@ -172,7 +172,10 @@ public class data : UnityEngine.MonoBehaviour
         if (!(bool)(UnityEngine.Object)data._instance)
             data._instance = this;
         else
+        {
             UnityEngine.Object.Destroy((UnityEngine.Object)(object)this.gameObject);
+            return;
+        }
         UnityEngine.Object.DontDestroyOnLoad((UnityEngine.Object)(object)this.gameObject);
         data.prvahra = UnityEngine.PlayerPrefs.GetString("prvahra");
         if (data.prvahra != "nie")
