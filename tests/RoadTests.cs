@@ -21,6 +21,13 @@ public class RoadTests
         Assert.Equal(2.8f, data.clickerZisk, 3);
         Assert.Equal(2, data.pocitajeventy);
         Assert.InRange(data.eventtimer, 299f, 300f);
+
+        // An answer gives the bonus its text tells.
+        data.pocitajeventy = 24;
+        data.eventtimer = 0f;
+        play.Do("roadsofar.openevent");
+        Assert.Contains("(base agriculture profit + 150%)", play.Do("resetBonusCtrl.odpovedaj 2"));
+        Assert.Equal(2.5f, data.evb2bonus, 3);
     }
 
     [Fact]

@@ -971,12 +971,12 @@ public class resetBonusCtrl : MonoBehaviour
 		
 		if (vyber == "b") {
 			resBonTxt.otazka = "Well, I just managed to genetically modify genetically modified corn. It can now eat pests instead of being eaten by them (base agriculture profit + 150%)";
-			data.evb2bonus *= 1.5f;
+			data.evb2bonus *= 2.5f;
 		}
 		
 		if (vyber == "c") {
 			resBonTxt.otazka = "That is good because I just managed to genetically modify it again. It can now eat pests instead of being eaten by them (base agriculture profit + 170%)";
-			data.evb2bonus *= 1.7f;
+			data.evb2bonus *= 2.7f;
 		}
 
 		saveGame.savegame ();
