@@ -1,6 +1,9 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
 namespace gameData
 {
-public class data : UnityEngine.MonoBehaviour
+public class data : MonoBehaviour
 {
     private static data _instance;
 
@@ -169,15 +172,15 @@ public class data : UnityEngine.MonoBehaviour
 
     private void Awake()
     {
-        if (!(bool)(UnityEngine.Object)data._instance)
+        if (!data._instance)
             data._instance = this;
         else
         {
-            UnityEngine.Object.Destroy((UnityEngine.Object)(object)this.gameObject);
+            Object.Destroy(this.gameObject);
             return;
         }
-        UnityEngine.Object.DontDestroyOnLoad((UnityEngine.Object)(object)this.gameObject);
-        data.prvahra = UnityEngine.PlayerPrefs.GetString("prvahra");
+        Object.DontDestroyOnLoad(this.gameObject);
+        data.prvahra = PlayerPrefs.GetString("prvahra");
         if (data.prvahra != "nie")
             this.prvyreset();
         saveGame.loadGame();
@@ -188,29 +191,29 @@ public class data : UnityEngine.MonoBehaviour
 
     private void Start()
     {
-        data.pocitadloZapnuti = UnityEngine.PlayerPrefs.GetInt("pocitadloZapnuti");
+        data.pocitadloZapnuti = PlayerPrefs.GetInt("pocitadloZapnuti");
         ++data.pocitadloZapnuti;
-        UnityEngine.PlayerPrefs.SetInt("pocitadloZapnuti", data.pocitadloZapnuti);
-        data.savetimer = UnityEngine.Time.time + 10f;
+        PlayerPrefs.SetInt("pocitadloZapnuti", data.pocitadloZapnuti);
+        data.savetimer = Time.time + 10f;
     }
 
     private void Update()
     {
-        if ((double)UnityEngine.Time.time >= (double)data.timer)
+        if (Time.time >= data.timer)
         {
             data.money += data.profit / 10f;
-            data.timer = UnityEngine.Time.time + 0.1f;
+            data.timer = Time.time + 0.1f;
             data.timeinthegame += 0.1f;
             imgCtrl.fillAmount1 = data.money / 1000f;
             this.burzaupdate();
             data.eventtimer -= 0.1f;
             data.newloteryticketin -= 0.1f;
-            if ((double)data.newloteryticketin < 0.0)
+            if (data.newloteryticketin < 0f)
             {
                 ++data.loterytickets;
                 data.newloteryticketin = 180f;
             }
-            if ((double)data.eventtimer < 0.0)
+            if (data.eventtimer < 0f)
                 data.eventtimer = 0.0f;
             if (data.timeuntilreset > 0.1f)
             {
@@ -221,20 +224,20 @@ public class data : UnityEngine.MonoBehaviour
             if (data.doubleprofit == 2)
             {
                 data.doubleprofitTimer -= 0.1f;
-                if ((double)data.doubleprofitTimer <= 0.0)
+                if (data.doubleprofitTimer <= 0f)
                 {
                     data.doubleprofit = 1;
                     data.prepocitajzisk();
                     data.reklamaReady = "bonusended";
                 }
             }
-            if ((double)data.ressactive > 0.0)
+            if (data.ressactive > 0f)
             {
-                if ((double)data.b1resstime > 0.0)
+                if (data.b1resstime > 0f)
                 {
                     data.b1resstime -= 0.1f;
                     b1bar.b1fill = 1f - data.b1resstime / ((data.b1rLvl + 1) * 10 * data.resmult);
-                    if ((double)data.b1resstime <= 0.0)
+                    if (data.b1resstime <= 0f)
                     {
                         data.b1resstime = 0.0f;
                         data.ressended = 1f;
@@ -242,11 +245,11 @@ public class data : UnityEngine.MonoBehaviour
                         b1bar.b1fill = 0.0f;
                     }
                 }
-                if ((double)data.b2resstime > 0.0)
+                if (data.b2resstime > 0f)
                 {
                     data.b2resstime -= 0.1f;
                     b2bar.b2fill = 1f - data.b2resstime / ((data.b2rLvl + 1) * 10 * data.resmult);
-                    if ((double)data.b2resstime <= 0.0)
+                    if (data.b2resstime <= 0f)
                     {
                         data.b2resstime = 0.0f;
                         data.ressended = 2f;
@@ -254,11 +257,11 @@ public class data : UnityEngine.MonoBehaviour
                         b2bar.b2fill = 0.0f;
                     }
                 }
-                if ((double)data.b3resstime > 0.0)
+                if (data.b3resstime > 0f)
                 {
                     data.b3resstime -= 0.1f;
                     b3bar.b3fill = 1f - data.b3resstime / ((data.b3rLvl + 1) * 10 * data.resmult);
-                    if ((double)data.b3resstime <= 0.0)
+                    if (data.b3resstime <= 0f)
                     {
                         data.b3resstime = 0.0f;
                         data.ressended = 3f;
@@ -266,11 +269,11 @@ public class data : UnityEngine.MonoBehaviour
                         b3bar.b3fill = 0.0f;
                     }
                 }
-                if ((double)data.b4resstime > 0.0)
+                if (data.b4resstime > 0f)
                 {
                     data.b4resstime -= 0.1f;
                     b4bar.b4fill = 1f - data.b4resstime / ((data.b4rLvl + 1) * 10 * data.resmult);
-                    if ((double)data.b4resstime <= 0.0)
+                    if (data.b4resstime <= 0f)
                     {
                         data.b4resstime = 0.0f;
                         data.ressended = 4f;
@@ -278,11 +281,11 @@ public class data : UnityEngine.MonoBehaviour
                         b4bar.b4fill = 0.0f;
                     }
                 }
-                if ((double)data.b5resstime > 0.0)
+                if (data.b5resstime > 0f)
                 {
                     data.b5resstime -= 0.1f;
                     b5bar.b5fill = 1f - data.b5resstime / ((data.b5rLvl + 1) * 10 * data.resmult);
-                    if ((double)data.b5resstime <= 0.0)
+                    if (data.b5resstime <= 0f)
                     {
                         data.b5resstime = 0.0f;
                         data.ressended = 5f;
@@ -290,11 +293,11 @@ public class data : UnityEngine.MonoBehaviour
                         b5bar.b5fill = 0.0f;
                     }
                 }
-                if ((double)data.b6resstime > 0.0)
+                if (data.b6resstime > 0f)
                 {
                     data.b6resstime -= 0.1f;
                     b6bar.b6fill = 1f - data.b6resstime / ((data.b6rLvl + 1) * 10 * data.resmult);
-                    if ((double)data.b6resstime <= 0.0)
+                    if (data.b6resstime <= 0f)
                     {
                         data.b6resstime = 0.0f;
                         data.ressended = 6f;
@@ -302,11 +305,11 @@ public class data : UnityEngine.MonoBehaviour
                         b6bar.b6fill = 0.0f;
                     }
                 }
-                if ((double)data.b10resstime > 0.0)
+                if (data.b10resstime > 0f)
                 {
                     data.b10resstime -= 0.1f;
                     b10bar.b10fill = 1f - data.b10resstime / ((data.b10rLvl + 1) * 10 * data.resmult);
-                    if ((double)data.b10resstime <= 0.0)
+                    if (data.b10resstime <= 0f)
                     {
                         data.b10resstime = 0.0f;
                         data.ressended = 10f;
@@ -316,10 +319,10 @@ public class data : UnityEngine.MonoBehaviour
                 }
             }
         }
-        if ((double)UnityEngine.Time.time < (double)data.savetimer)
+        if (Time.time < data.savetimer)
             return;
         saveGame.savegame();
-        data.savetimer = UnityEngine.Time.time + 10f;
+        data.savetimer = Time.time + 10f;
     }
 
     private void OnApplicationPause(bool pauza)
@@ -332,8 +335,8 @@ public class data : UnityEngine.MonoBehaviour
         else
         {
             this.rozdiel = System.DateTime.UtcNow - data.casSejvu;
-            data.offtime = data.offtime + (float)(int)this.rozdiel.TotalSeconds;
-            if ((double)data.offtimemax >= (double)data.offtime)
+            data.offtime = data.offtime + (int)this.rozdiel.TotalSeconds;
+            if (data.offtimemax >= data.offtime)
                 return;
             data.offtime = data.offtimemax;
         }
@@ -341,7 +344,7 @@ public class data : UnityEngine.MonoBehaviour
 
     private void ukoncenyress()
     {
-        if ((double)data.ressended == 1.0)
+        if (data.ressended == 1f)
         {
             ++data.b1rLvl;
             data.b1rmod *= 1.25f;
@@ -349,7 +352,7 @@ public class data : UnityEngine.MonoBehaviour
             --data.ressactive;
             data.ressended = 0f;
         }
-        if ((double)data.ressended == 2.0)
+        if (data.ressended == 2f)
         {
             ++data.b2rLvl;
             data.b2rmod *= 1.25f;
@@ -357,7 +360,7 @@ public class data : UnityEngine.MonoBehaviour
             --data.ressactive;
             data.ressended = 0f;
         }
-        if ((double)data.ressended == 3.0)
+        if (data.ressended == 3f)
         {
             ++data.b3rLvl;
             data.b3rmod *= 1.25f;
@@ -365,7 +368,7 @@ public class data : UnityEngine.MonoBehaviour
             --data.ressactive;
             data.ressended = 0f;
         }
-        if ((double)data.ressended == 4.0)
+        if (data.ressended == 4f)
         {
             ++data.b4rLvl;
             data.b4rmod *= 1.25f;
@@ -373,7 +376,7 @@ public class data : UnityEngine.MonoBehaviour
             --data.ressactive;
             data.ressended = 0f;
         }
-        if ((double)data.ressended == 5.0)
+        if (data.ressended == 5f)
         {
             ++data.b5rLvl;
             data.b5rmod *= 1.25f;
@@ -381,7 +384,7 @@ public class data : UnityEngine.MonoBehaviour
             --data.ressactive;
             data.ressended = 0f;
         }
-        if ((double)data.ressended == 6.0)
+        if (data.ressended == 6f)
         {
             ++data.b6rLvl;
             data.b6rmod *= 1.25f;
@@ -389,7 +392,7 @@ public class data : UnityEngine.MonoBehaviour
             --data.ressactive;
             data.ressended = 0f;
         }
-        if ((double)data.ressended == 10.0)
+        if (data.ressended == 10f)
         {
             ++data.b10rLvl;
             ++data.clickRlvl;
@@ -405,96 +408,96 @@ public class data : UnityEngine.MonoBehaviour
     private void burzaupdate()
     {
         data.kom1timer -= 0.1f;
-        if ((double)data.kom1timer <= 0.0)
+        if (data.kom1timer <= 0f)
         {
             if (data.kom1smer)
-                data.kom1pri += UnityEngine.Random.Range(1, 4);
+                data.kom1pri += Random.Range(1, 4);
             else
             {
-                data.kom1pri -= UnityEngine.Random.Range(1, 4);
-                if ((double)data.kom1pri < 20.0)
+                data.kom1pri -= Random.Range(1, 4);
+                if (data.kom1pri < 20)
                     data.kom1pri = 20;
             }
-            if ((double)data.kom1cyklus == 0.0)
+            if (data.kom1cyklus == 0f)
             {
-                data.kom1cyklus = (float)UnityEngine.Random.Range(1, 9);
-                data.kom1smer = UnityEngine.Random.Range(1, 101) >= data.kom1pri;
+                data.kom1cyklus = Random.Range(1, 9);
+                data.kom1smer = Random.Range(1, 101) >= data.kom1pri;
 
             }
             else
             {
                 --data.kom1cyklus;
             }
-            data.kom1timer = (float)UnityEngine.Random.Range(1, 5);
+            data.kom1timer = Random.Range(1, 5);
         }
         data.kom2timer -= 0.1f;
-        if ((double)data.kom2timer <= 0.0)
+        if (data.kom2timer <= 0f)
         {
             if (data.kom2smer)
-                data.kom2pri += UnityEngine.Random.Range(1, 4);
+                data.kom2pri += Random.Range(1, 4);
             else
             {
-                data.kom2pri -= UnityEngine.Random.Range(1, 4);
-                if ((double)data.kom2pri < 20.0)
+                data.kom2pri -= Random.Range(1, 4);
+                if (data.kom2pri < 20)
                     data.kom2pri = 20;
             }
-            if ((double)data.kom2cyklus == 0.0)
+            if (data.kom2cyklus == 0f)
             {
-                data.kom2cyklus = (float)UnityEngine.Random.Range(1, 9);
-                data.kom2smer = UnityEngine.Random.Range(1, 101) >= data.kom2pri;
+                data.kom2cyklus = Random.Range(1, 9);
+                data.kom2smer = Random.Range(1, 101) >= data.kom2pri;
 
             }
             else
             {
                 --data.kom2cyklus;
             }
-            data.kom2timer = (float)UnityEngine.Random.Range(1, 5);
+            data.kom2timer = Random.Range(1, 5);
         }
         data.kom3timer -= 0.1f;
-        if ((double)data.kom3timer <= 0.0)
+        if (data.kom3timer <= 0f)
         {
             if (data.kom3smer)
-                data.kom3pri += UnityEngine.Random.Range(1, 4);
+                data.kom3pri += Random.Range(1, 4);
             else
             {
-                data.kom3pri -= UnityEngine.Random.Range(1, 4);
-                if ((double)data.kom3pri < 20.0)
+                data.kom3pri -= Random.Range(1, 4);
+                if (data.kom3pri < 20)
                     data.kom3pri = 20;
             }
-            if ((double)data.kom3cyklus == 0.0)
+            if (data.kom3cyklus == 0f)
             {
-                data.kom3cyklus = (float)UnityEngine.Random.Range(1, 9);
-                data.kom3smer = UnityEngine.Random.Range(1, 101) >= data.kom3pri;
+                data.kom3cyklus = Random.Range(1, 9);
+                data.kom3smer = Random.Range(1, 101) >= data.kom3pri;
 
             }
             else
             {
                 --data.kom3cyklus;
             }
-            data.kom3timer = (float)UnityEngine.Random.Range(1, 5);
+            data.kom3timer = Random.Range(1, 5);
         }
         data.kom4timer -= 0.1f;
-        if ((double)data.kom4timer > 0.0)
+        if (data.kom4timer > 0f)
             return;
         if (data.kom4smer)
-            data.kom4pri += UnityEngine.Random.Range(1, 4);
+            data.kom4pri += Random.Range(1, 4);
         else
         {
-            data.kom4pri -= UnityEngine.Random.Range(1, 4);
-            if ((double)data.kom4pri < 20.0)
+            data.kom4pri -= Random.Range(1, 4);
+            if (data.kom4pri < 20)
                 data.kom4pri = 20;
         }
-        if ((double)data.kom4cyklus == 0.0)
+        if (data.kom4cyklus == 0f)
         {
-            data.kom4cyklus = (float)UnityEngine.Random.Range(1, 9);
-            data.kom4smer = UnityEngine.Random.Range(1, 101) >= data.kom4pri;
+            data.kom4cyklus = Random.Range(1, 9);
+            data.kom4smer = Random.Range(1, 101) >= data.kom4pri;
 
         }
         else
         {
             --data.kom4cyklus;
         }
-        data.kom4timer = (float)UnityEngine.Random.Range(1, 5);
+        data.kom4timer = Random.Range(1, 5);
     }
 
     private void prvyreset()
@@ -556,7 +559,7 @@ public class data : UnityEngine.MonoBehaviour
         data.profit = 0.0f;
         data.doubleprofit = 1;
         data.doubleprofitTimer = 0.0f;
-        data.timer = UnityEngine.Time.time + 0.1f;
+        data.timer = Time.time + 0.1f;
         data.clickCounter = 0;
         data.clickerZisk = 1f;
         data.clickRlvl = 0;
@@ -583,7 +586,7 @@ public class data : UnityEngine.MonoBehaviour
         data.spaceportLvl = 0;
         data.pocitajeventy = 1;
         data.pocitajresety = 0;
-        data.timeuntilreset = (float)(300 + 60 * data.pocitajresety);
+        data.timeuntilreset = 300 + 60 * data.pocitajresety;
         data.autoupgrade = string.Empty;
         data.thought = 1;
         data.maxthought = 1;
@@ -615,9 +618,9 @@ public class data : UnityEngine.MonoBehaviour
         if (data.IAPx10 == 0)
             data.IAPx10 = 1;
         saveGame.savegame();
-        UnityEngine.PlayerPrefs.SetString("prvahra", "nie");
+        PlayerPrefs.SetString("prvahra", "nie");
         data.prepocitajzisk();
-        UnityEngine.SceneManagement.SceneManager.LoadScene("starter");
+        SceneManager.LoadScene("starter");
     }
 
     public static void prepocitajzisk()
@@ -630,10 +633,6 @@ public class data : UnityEngine.MonoBehaviour
         data.b6Zisk = data.b6base * data.b6rmod * data.multiplier * data.evb6bonus * data.b6lvl25;
         data.profit = (data.b1Zisk + data.b2Zisk + data.b3Zisk + data.b4Zisk + data.b5Zisk + data.b6Zisk) * data.gpm * data.doubleprofit * data.IAPx2 * data.IAPx3 * data.IAPx5 * data.IAPx10;
         data.clickerZisk = data.clickerZiskBase * data.clickerLvlbonus * data.clickMulti * data.clickerRessMod * data.evcrbonus;
-    }
-
-    public data()
-    {
     }
 }
 
