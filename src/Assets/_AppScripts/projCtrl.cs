@@ -72,25 +72,25 @@ public class projCtrl : MonoBehaviour {
 	public void back(){
 		if (kolesoctrl.runlotery == 0) {
 			saveGame.savegame ();
-			UnityEngine.SceneManagement.SceneManager.LoadScene ("game");
+			SceneManager.LoadScene ("game");
 		}
 	}
 	public void optionstab(){
 		if (kolesoctrl.runlotery == 0) {
 		saveGame.savegame ();
-		UnityEngine.SceneManagement.SceneManager.LoadScene ("options");
+		SceneManager.LoadScene ("options");
 		}
 	}
 	public void reset(){
 		if (kolesoctrl.runlotery == 0) {
 			saveGame.savegame ();
-			UnityEngine.SceneManagement.SceneManager.LoadScene ("softreset");
+			SceneManager.LoadScene ("softreset");
 		}
 	}
 	public void roadsofar(){
 		if (kolesoctrl.runlotery == 0) {
 			saveGame.savegame ();
-			UnityEngine.SceneManagement.SceneManager.LoadScene ("road");
+			SceneManager.LoadScene ("road");
 		}
 	}
 

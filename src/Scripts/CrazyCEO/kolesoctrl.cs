@@ -125,8 +125,7 @@ public class kolesoctrl : MonoBehaviour
                 if (roll > 120) { vyhra = 11; data.loteryresult = "You won 40% permanent bonus to your crowdfunding profits"; }
 
 
-                float Angles = 90;
-                transform.eulerAngles = new Vector3(transform.eulerAngles.x, transform.eulerAngles.y, Angles);
+                transform.eulerAngles = new Vector3(transform.eulerAngles.x, transform.eulerAngles.y, 90);
 
 
                 runlotery = 1;
