@@ -1,4 +1,4 @@
-// Jobs 2 to 12 on the main screen ("game").
+// The main screen ("game"): taps, businesses, income, research, spaceport, offline gains, automation, help and test buttons.
 public class GameTests
 {
     [Fact]

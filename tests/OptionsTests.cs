@@ -1,6 +1,6 @@
 using UnityEngine.Purchasing;
 
-// Jobs 24 to 28: the options screen, the store, the backup, and every screen's tab buttons.
+// The options screen, the store, the backup, and every screen's tab buttons.
 public class OptionsTests
 {
     [Fact]

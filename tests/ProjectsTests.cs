@@ -1,4 +1,4 @@
-// Jobs 16 to 19 on the "projects" screen: tips, market, lottery, risk.
+// The "projects" screen: tips, market, lottery, risk.
 public class ProjectsTests
 {
     [Fact]

@@ -1,4 +1,4 @@
-// Jobs 13 to 15 on the reset screen ("softreset").
+// The reset screen ("softreset"): XP upgrades, stars, soft reset, rewarded ad.
 public class ResetTests
 {
     [Fact]

@@ -1,4 +1,4 @@
-// Jobs 20 to 23 on the "road" screens: events, goals, points of interest, Mars expeditions.
+// The "road" screens: events, goals, points of interest, Mars expeditions.
 public class RoadTests
 {
     [Fact]

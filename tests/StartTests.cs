@@ -1,4 +1,4 @@
-// Job 1: the first start sets up a new game and tells the story; a second start goes straight to the game.
+// The first start sets up a new game and tells the story; a second start goes straight to the game.
 public class StartTests
 {
     [Fact]
