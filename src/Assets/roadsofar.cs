@@ -111,7 +111,7 @@ public class roadsofar : MonoBehaviour
                 moneyneeded=100;
                 moneyneededstr="100";
                 
-                if(data.money>100){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -122,7 +122,7 @@ public class roadsofar : MonoBehaviour
                 moneyneeded=500;
                 moneyneededstr="500";
                 
-                if(data.money>500){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -132,7 +132,7 @@ public class roadsofar : MonoBehaviour
             
                 moneyneeded=1000;
                 moneyneededstr="1 000";
-                if(data.money>1000){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -141,7 +141,7 @@ public class roadsofar : MonoBehaviour
             if(data.goals==3){
             moneyneeded=5000;
             moneyneededstr="5 000";
-                if(data.money>5000){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -152,7 +152,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==4){
                 moneyneeded=10000;
                 moneyneededstr="10 000";
-                if(data.money>10000){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -165,7 +165,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==5){
                  moneyneeded=50000;
                  moneyneededstr="50 000";
-                if(data.money>50000){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -174,7 +174,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==6){
                  moneyneeded=100000;
                  moneyneededstr="100 000";
-                if(data.money>100000){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -183,7 +183,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==7){
                  moneyneeded=500000;
                  moneyneededstr="500 000";
-                if(data.money>500000){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -193,7 +193,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==8){
                  moneyneeded=1000000;
                  moneyneededstr="1 million";
-                if(data.money>1000000){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -203,7 +203,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==9){
                  moneyneeded=5000000;
                  moneyneededstr="5 million";
-                if(data.money>5000000){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -213,7 +213,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==10){
                  moneyneeded=10000000;
                  moneyneededstr="10 million";
-                if(data.money>10000000){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -223,7 +223,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==11){
                  moneyneeded=50000000;
                  moneyneededstr="50 million";
-                if(data.money>50000000){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -233,7 +233,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==12){
                  moneyneeded=100000000;
                  moneyneededstr="100 million";
-                if(data.money>100000000){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -243,7 +243,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==13){
                  moneyneeded=500000000;
                  moneyneededstr="500 million";
-                if(data.money>500000000){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -254,7 +254,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==14){
                  moneyneeded=1000000000;
                  moneyneededstr="1 billion";
-                if(data.money>1000000000){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -264,7 +264,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==15){
                  moneyneeded=5000000000;
                  moneyneededstr="5 billion";
-                if(data.money>5000000000){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -273,7 +273,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==16){
                  moneyneeded=10000000000;
                  moneyneededstr="10 billion";
-                if(data.money>10000000000){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -283,7 +283,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==17){
                  moneyneeded=50000000000;
                  moneyneededstr="50 billion";
-                if(data.money>50000000000){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -293,7 +293,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==18){
                  moneyneeded=100000000000;
                  moneyneededstr="100 billion";
-                if(data.money>100000000000){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -303,7 +303,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==19){
                  moneyneeded=500000000000;
                  moneyneededstr="500 billion";
-                if(data.money>500000000000){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -315,7 +315,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==20){
                  moneyneeded=1000000000000;
                  moneyneededstr="1 trillion";
-                if(data.money>1000000000000){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -325,7 +325,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==21){
                  moneyneeded=5000000000000;
                  moneyneededstr="5 trillion";
-                if(data.money>5000000000000){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -335,7 +335,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==22){
                  moneyneeded=10000000000000;
                  moneyneededstr="10 trillion";
-                if(data.money>10000000000000){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -344,7 +344,7 @@ public class roadsofar : MonoBehaviour
              if(data.goals==23){
                  moneyneeded=50000000000000;
                  moneyneededstr="50 trillion";
-                if(data.money>50000000000000){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -354,7 +354,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==24){
                  moneyneeded=100000000000000;
                  moneyneededstr="100 trillion";
-                if(data.money>100000000000000){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -364,7 +364,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==25){
                  moneyneeded=500000000000000;
                  moneyneededstr="500 trillion";
-                if(data.money>500000000000000){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -374,7 +374,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==26){
                  moneyneeded=1000000000000000;
                  moneyneededstr="1 quadrillion";
-                if(data.money>1000000000000000){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -384,7 +384,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==27){
                  moneyneeded=5000000000000000;
                  moneyneededstr="5 quadrillion";
-                if(data.money>5000000000000000){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -394,7 +394,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==28){
                  moneyneeded=10000000000000000;
                  moneyneededstr="10 quadrillion";
-                if(data.money>10000000000000000){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -404,7 +404,7 @@ public class roadsofar : MonoBehaviour
                if(data.goals==29){
                  moneyneeded=50000000000000000;
                  moneyneededstr="50 quadrillion";
-                if(data.money>50000000000000000){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -414,7 +414,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==30){
                  moneyneeded=100000000000000000;
                  moneyneededstr="100 quadrillion";
-                if(data.money>100000000000000000){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -424,7 +424,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==31){
                  moneyneeded=500000000000000000;
                  moneyneededstr="500 quadrillion";
-                if(data.money>500000000000000000){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -434,7 +434,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==32){
                  moneyneeded=1000000000000000000;
                  moneyneededstr="1 quintillion";
-                if(data.money>1000000000000000000){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -443,7 +443,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==33){
                  moneyneeded=5000000000000000000;
                  moneyneededstr="5 quintillion";
-                if(data.money>5000000000000000000){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -453,7 +453,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==34){
                  moneyneeded=10000000000000000000;
                  moneyneededstr="10 quintillion";
-                if(data.money>10000000000000000000){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -463,7 +463,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==35){
                  moneyneeded=50000000000000000000f;
                  moneyneededstr="50 quintillion";
-                if(data.money>50000000000000000000f){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -473,7 +473,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==36){
                  moneyneeded=100000000000000000000f;
                  moneyneededstr="100 quintillion";
-                if(data.money>100000000000000000000f){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -482,7 +482,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==37){
                  moneyneeded=500000000000000000000f;
                  moneyneededstr="500 quintillion";
-                if(data.money>500000000000000000000f){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -494,7 +494,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==38){
                  moneyneeded=1000000000000000000000f;
                  moneyneededstr="1 sextillion";
-                if(data.money>1000000000000000000000f){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -504,7 +504,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==39){
                  moneyneeded=5000000000000000000000f;
                  moneyneededstr="5 sextillion";
-                if(data.money>5000000000000000000000f){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -513,7 +513,7 @@ public class roadsofar : MonoBehaviour
             if(data.goals==40){
                  moneyneeded=10000000000000000000000f;
                  moneyneededstr="10 sextillion";
-                if(data.money>10000000000000000000000f){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -523,7 +523,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==41){
                  moneyneeded=50000000000000000000000f;
                  moneyneededstr="50 sextillion";
-                if(data.money>50000000000000000000000f){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -533,7 +533,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==42){
                  moneyneeded=100000000000000000000000f;
                  moneyneededstr="100 sextillion";
-                if(data.money>100000000000000000000000f){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -543,7 +543,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==43){
                  moneyneeded=500000000000000000000000f;
                  moneyneededstr="500 sextillion";
-                if(data.money>500000000000000000000000f){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -554,7 +554,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==44){
                  moneyneeded=1000000000000000000000000f;
                  moneyneededstr="1 septillion";
-                if(data.money>1000000000000000000000000f){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -564,7 +564,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==45){
                  moneyneeded=5000000000000000000000000f;
                  moneyneededstr="5 septillion";
-                if(data.money>5000000000000000000000000f){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -573,7 +573,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==46){
                  moneyneeded=10000000000000000000000000f;
                  moneyneededstr="10 septillion";
-                if(data.money>10000000000000000000000000f){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -583,7 +583,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==47){
                  moneyneeded=50000000000000000000000000f;
                  moneyneededstr="50 septillion";
-                if(data.money>50000000000000000000000000f){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -593,7 +593,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==48){
                  moneyneeded=100000000000000000000000000f;
                  moneyneededstr="100 septillion";
-                if(data.money>100000000000000000000000000f){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -603,7 +603,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==49){
                  moneyneeded=500000000000000000000000000f;
                  moneyneededstr="500 septillion";
-                if(data.money>500000000000000000000000000f){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -613,7 +613,7 @@ public class roadsofar : MonoBehaviour
             if(data.goals==50){
                  moneyneeded=1000000000000000000000000000f;
                  moneyneededstr="1 octillion";
-                if(data.money>1000000000000000000000000000f){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -622,7 +622,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==51){
                  moneyneeded=5000000000000000000000000000f;
                  moneyneededstr="5 octillion";
-                if(data.money>5000000000000000000000000000f){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -632,7 +632,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==52){
                  moneyneeded=10000000000000000000000000000f;
                  moneyneededstr="10 octillion";
-                if(data.money>10000000000000000000000000000f){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -642,7 +642,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==53){
                  moneyneeded=50000000000000000000000000000f;
                  moneyneededstr="50 octillion";
-                if(data.money>50000000000000000000000000000f){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -651,7 +651,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==54){
                  moneyneeded=100000000000000000000000000000f;
                  moneyneededstr="100 octillion";
-                if(data.money>100000000000000000000000000000f){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -661,7 +661,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==55){
                  moneyneeded=500000000000000000000000000000f;
                  moneyneededstr="500 octillion";
-                if(data.money>500000000000000000000000000000f){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -671,7 +671,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==56){
                  moneyneeded=1000000000000000000000000000000f;
                  moneyneededstr="1 nonillion";
-                if(data.money>1000000000000000000000000000000f){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -680,7 +680,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==57){
                  moneyneeded=5000000000000000000000000000000f;
                  moneyneededstr="5 nonillion";
-                if(data.money>5000000000000000000000000000000f){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -690,7 +690,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==58){
                  moneyneeded=10000000000000000000000000000000f;
                  moneyneededstr="10 nonillion";
-                if(data.money>10000000000000000000000000000000f){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -699,7 +699,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==59){
                  moneyneeded=50000000000000000000000000000000f;
                  moneyneededstr="50 nonillion";
-                if(data.money>50000000000000000000000000000000f){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -708,7 +708,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==60){
                  moneyneeded=100000000000000000000000000000000f;
                  moneyneededstr="100 nonillion";
-                if(data.money>100000000000000000000000000000000f){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -717,7 +717,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==61){
                  moneyneeded=500000000000000000000000000000000f;
                  moneyneededstr="500 nonillion";
-                if(data.money>500000000000000000000000000000000f){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -727,7 +727,7 @@ public class roadsofar : MonoBehaviour
             if(data.goals==62){
                  moneyneeded=1000000000000000000000000000000000f;
                  moneyneededstr="1 decillion";
-                if(data.money>1000000000000000000000000000000000f){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -736,7 +736,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==63){
                  moneyneeded=5000000000000000000000000000000000f;
                  moneyneededstr="5 decillion";
-                if(data.money>5000000000000000000000000000000000f){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -745,7 +745,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==64){
                  moneyneeded=10000000000000000000000000000000000f;
                  moneyneededstr="10 decillion";
-                if(data.money>10000000000000000000000000000000000f){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -754,7 +754,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==65){
                  moneyneeded=50000000000000000000000000000000000f;
                  moneyneededstr="50 decillion";
-                if(data.money>50000000000000000000000000000000000f){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
@@ -764,7 +764,7 @@ public class roadsofar : MonoBehaviour
               if(data.goals==66){
                  moneyneeded=100000000000000000000000000000000000f;
                  moneyneededstr="100 decillion";
-                if(data.money>100000000000000000000000000000000000f){
+                if(data.money>moneyneeded){
                     achireddot.SetActive(true);
                      data.achiready=true;
                 }
