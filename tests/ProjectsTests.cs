@@ -24,6 +24,11 @@ public class ProjectsTests
         (data.thoughtchapter, data.maxthoughtchapter, data.thought) = (1, 2, 964);
         play.Do("projCtrl.thminus");
         Assert.False(play.Host.Find<projCtrl>().plussx10.activeSelf);
+
+        // Back at the game tips, ten forward goes as ten back does.
+        data.thought = 900;
+        play.Do("projCtrl.thminus", "projCtrl.chapter0");
+        Assert.False(play.Host.Find<projCtrl>().plussx10.activeSelf);
     }
 
     [Fact]

@@ -43,6 +43,9 @@ public class projCtrl : MonoBehaviour {
 		} else {
 			minussx10.SetActive (true);
 		}
+		if (data.thoughtchapter == 0) {
+			plussx10.SetActive (false);
+		}
 		if (data.thoughtchapter == 1) {
 			if (data.maxthoughtchapter == 1) {
 				if (data.thought > 969 || data.thought + 10 > data.maxthought) {
