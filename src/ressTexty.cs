@@ -112,8 +112,8 @@ public class ressTexty : MonoBehaviour {
             }
             if (data.b1rLvl == 15)
             {
-                ressNazov = "Live music nights";
-                ressPopis = "Live music can bring crowds. And crowds need to be fed. And we will be the ones feeding them.";
+                ressNazov = "Restaurant chain";
+                ressPopis = "It is time to grow bigger. One restaurant is not enough. Let's open more of them under one name.";
             }
             if (data.b1rLvl == 16)
             {

@@ -72,6 +72,10 @@ public class GameTests
         // The tap research's window names the next research once one ends.
         data.xp = 3f;
         Assert.Contains("txtCtrl:ressnazov Research referral contests", play.Do("butCtrl.ressclick 10", "butCtrl.startressearch", "wait 11"));
+
+        // The restaurant's research after live music nights leads to its chain.
+        data.b1rLvl = 15;
+        Assert.Contains("txtCtrl:ressnazov Restaurant chain", play.Do("butCtrl.ressclick 1"));
     }
 
     [Fact]
