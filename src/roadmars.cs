@@ -172,6 +172,7 @@ public class roadmars : MonoBehaviour {
         data.goals++;
 
         EXPpokec = "Boss, one of our cargo ships headed for Mars had a malfunction and went of course. According to its present trajectory it will crash into sun in 26 months. We renamed it Solarmiss 1";
+        saveGame.savegame();
         kecal.SetActive(true);
         checkgoalsy();
 
@@ -216,6 +217,7 @@ public class roadmars : MonoBehaviour {
         data.goals++;
 
         EXPpokec = "Boss, I believe that we are as prepared for Mars mission as we can ever be. Lets do it. Lets show all those lazy government guys that it can be done";
+        saveGame.savegame();
         kecal.SetActive(true);
         checkgoalsy();
 

@@ -76,5 +76,12 @@ public class RoadTests
         Assert.Equal(19, data.goals);
         Assert.Equal(2.2f, data.clickerZiskBase, 3);
         Assert.DoesNotContain("shown ex19", story);
+
+        // An expedition without a bonus saves its goal as well.
+        data.goals = 23;
+        data.spaceportLvl = 25;
+        play.Do("roadmars.road", "roadsofar.roadmars", "roadmars.exp23");
+        saveGame.loadGame();
+        Assert.Equal(24, data.goals);
     }
 }
