@@ -52,6 +52,15 @@ public class OptionsTests
         Assert.Contains("shown areyousurebackup", play.Do("optionsCtrl.loadbackupmenu"));
         Assert.Contains("hidden areyousurebackup", play.Do("optionsCtrl.yesbackup"));
         Assert.Equal((5f, 1), (data.xp, data.spaceportLvl));
+
+        // A broken backup fails to load and leaves its file free for the next backup.
+        File.WriteAllText(Path.Combine(play.Folder, "savedatab.dat"), "broken");
+        Assert.ThrowsAny<Exception>(() => play.Do("optionsCtrl.yesbackup"));
+        data.money = 4000000f;
+        play.Do("optionsCtrl.back", "butCtrl.purchaseSpaceport", "endgameCtrl.continuethegame", "butCtrl.optionstab");
+        data.spaceportLvl = 0;
+        play.Do("optionsCtrl.yesbackup");
+        Assert.Equal(2, data.spaceportLvl);
     }
 
     [Fact]

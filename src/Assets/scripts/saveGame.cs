@@ -545,7 +545,7 @@ public class saveGame : MonoBehaviour {
 		if (File.Exists (Application.persistentDataPath + "/savedata.dat")) {
 			BinaryFormatter bf = new BinaryFormatter ();
 			bf.Binder = new PlayerDataBinder ();
-			FileStream file = File.Open (Application.persistentDataPath + "/savedata.dat", FileMode.Open);
+			using FileStream file = File.Open (Application.persistentDataPath + "/savedata.dat", FileMode.Open);
 			PlayerData data = (PlayerData)bf.Deserialize (file);
 			file.Close ();
 
@@ -731,7 +731,7 @@ public class saveGame : MonoBehaviour {
 		if (File.Exists (Application.persistentDataPath + "/savedatab.dat")) {
 			BinaryFormatter bf = new BinaryFormatter ();
 			bf.Binder = new PlayerDataBinder ();
-			FileStream file = File.Open (Application.persistentDataPath + "/savedatab.dat", FileMode.Open);
+			using FileStream file = File.Open (Application.persistentDataPath + "/savedatab.dat", FileMode.Open);
 			PlayerData data = (PlayerData)bf.Deserialize (file);
 			file.Close ();
 
