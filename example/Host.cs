@@ -42,6 +42,7 @@ public sealed class Host : IDisposable
     private readonly HashSet<MonoBehaviour> started = new HashSet<MonoBehaviour>();
     private readonly Dictionary<object, string> shownBefore = new Dictionary<object, string>();
     private readonly TextWriter output;
+    private double clock = Time.time;
     public string Scene { get; private set; }
     public bool Ended { get; private set; }
 
@@ -127,7 +128,8 @@ public sealed class Host : IDisposable
     // One frame: Start for the scripts new to it, Update for all, then the scene asked for loads.
     public void Frame()
     {
-        Time.time += FrameStep;
+        clock += FrameStep; // counted in double, as a float sum stops growing after about 6 days
+        Time.time = (float)clock;
         foreach (var s in Live().Where(s => started.Add(s))) Call(s, "Start");
         foreach (var s in Live()) Call(s, "Update");
         var next = SceneManager.Requested;
@@ -141,7 +143,7 @@ public sealed class Host : IDisposable
 
     public void Wait(float seconds)
     {
-        for (var t = 0f; t < seconds && !Ended; t += FrameStep) Frame();
+        for (var t = 0d; t < seconds && !Ended; t += FrameStep) Frame();
         Show();
     }
 
