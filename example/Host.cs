@@ -143,7 +143,7 @@ public sealed class Host : IDisposable
 
     public void Wait(float seconds)
     {
-        for (var t = 0d; t < seconds && !Ended; t += FrameStep) Frame();
+        for (var end = clock + seconds; clock < end && !Ended;) Frame();
         Show();
     }
 
